@@ -20,11 +20,10 @@ namespace TWVoidBlankLegalNumRpt.Example
             Erp.Proxy.Rpt.TWVoidBlankLegalNumRptImpl proxy = new Erp.Proxy.Rpt.TWVoidBlankLegalNumRptImpl(new System.ServiceModel.Channels.CustomBinding(), address);
             
             Erp.Rpt.TWVoidBlankLegalNumRptDataSet ds = proxy.GetNewParameters();
-            DataRow param = ds.TWVoidBlankLegalNumRptParam.Rows[0];
             Console.WriteLine("Report styles offered: {0}", ds.ReportStyle.Rows.Count);
             
             proxy.OnChangeOfReportPeriod(2026, "", 2, ds);
-            param = ds.TWVoidBlankLegalNumRptParam.Rows[0];
+            DataRow param = ds.TWVoidBlankLegalNumRptParam.Rows[0];
             Console.WriteLine("Period 2026/2: {0:yyyy-MM-dd} to {1:yyyy-MM-dd}", param["StartDate"], param["EndDate"]);
             
             param["ProcessID"] = "VOIDRPT";
