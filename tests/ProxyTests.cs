@@ -45,6 +45,9 @@ namespace TWVoidBlankLegalNumRpt.Tests
             Assert.Equal("A", ProxyTests.Param(ds)["RowMod"]);
             Assert.Equal(2, ds.ReportStyle.Rows.Count);
             Assert.Equal("Detail", ds.ReportStyle.Rows[1]["StyleDescription"]);
+            Erp.Rpt.TWVoidBlankLegalNumRptDataSet copy = (Erp.Rpt.TWVoidBlankLegalNumRptDataSet)ds.Copy();
+            Assert.Same(copy.Tables["TWVoidBlankLegalNumRptParam"], copy.TWVoidBlankLegalNumRptParam);
+            Assert.Equal(2, copy.ReportStyle.Rows.Count);
         }
         
         [Fact]

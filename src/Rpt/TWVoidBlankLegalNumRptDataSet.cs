@@ -39,6 +39,21 @@ namespace Erp.Rpt {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public override global::System.Data.DataSet Clone() {
+            TWVoidBlankLegalNumRptDataSet cln = ((TWVoidBlankLegalNumRptDataSet)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        internal void InitVars() {
+            this.tableTWVoidBlankLegalNumRptParam = ((TWVoidBlankLegalNumRptParamDataTable)(base.Tables["TWVoidBlankLegalNumRptParam"]));
+            this.tableReportStyle = base.Tables["ReportStyle"];
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         private void InitClass() {
             this.DataSetName = "TWVoidBlankLegalNumRptDataSet";
             this.tableTWVoidBlankLegalNumRptParam = new TWVoidBlankLegalNumRptParamDataTable();
