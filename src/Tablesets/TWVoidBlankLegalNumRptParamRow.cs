@@ -96,7 +96,7 @@ namespace Erp.Tablesets
         public override void InitializeRow()
         {
             base.InitializeRow();
-            base.CreateSpecificProperties(50);
+            base.CreateSpecificProperties((int)TWVoidBlankLegalNumRptParamRowColumnName.SpecifiedProperties);
             InitializeValues(this);
         }
         
